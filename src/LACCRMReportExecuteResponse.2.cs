@@ -439,22 +439,22 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
             // neither "." nor " ". For example, "Timeout" followed by "Retry failed" gives
             // "Timeout. Retry failed", while "Timeout." followed by "Retry failed" gives
             // "Timeout.Retry failed" with no space inserted.
-            if (!System.String.IsNullOrEmpty(ErrorLog()) && !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(ErrorLog(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(ErrorLog()), 1), "."))
+            if (!System.String.IsNullOrEmpty(ErrorLog(null)) && !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(ErrorLog(null), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(ErrorLog(null)), 1), "."))
             {
                 // A trailing space is taken as an existing separator, so a log ending in " " is
                 // appended to directly, without another ". ".
-                if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(ErrorLog(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(ErrorLog()), 1), " "))
+                if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(ErrorLog(null), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(ErrorLog(null)), 1), " "))
                 {
                     // This goes through the public ErrorLog accessor rather than the field, so any
                     // ErrorLog pre/post handlers or extensions run for the separator write as well
                     // as for the message write.
-                    ErrorLog(ErrorLog() + @". ");
+                    ErrorLog(ErrorLog(null) + @". ", false);
                 }
 
             }
             // The message is appended even when it is empty or null, so an empty message after
             // "Timeout" still leaves "Timeout. " in the log.
-            ErrorLog(ErrorLog() + _messageToAppend);
+            ErrorLog(ErrorLog(null) + _messageToAppend, false);
             if (pz != null)
             {
                 xppPrePostArgs.setArg( @"_messageToAppend", _messageToAppend );
@@ -741,7 +741,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
 
         if (LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportTitleList.Count <= 0)
         {
-            return ty(_reportTitle, _useDefault);
+            return ReportTitle_(_reportTitle, _useDefault);
         }
         else
         {

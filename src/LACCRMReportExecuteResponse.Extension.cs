@@ -709,5 +709,183 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        public Array DocuTypeList_([In] Array _docuTypeList, [In] [DefaultParameterValue(true)] bool e)
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::DocuTypeList", 698u);
+                if ((docuTypeListPreHandler != null) || (docuTypeListPostHandler != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (docuTypeListPreHandler != null)
+                    {
+                        args.addArg(@"_docuTypeList", _docuTypeList);
+                        docuTypeListPreHandler(args);
+                        _docuTypeList = (Array)args.getArg(@"_docuTypeList");
+                    }
+                }
+                docuTypeList = _docuTypeList;
+                var return_ = docuTypeList;
+                if (docuTypeListPostHandler != null)
+                {
+                    args.setArg(@"_docuTypeList", _docuTypeList);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(return_);
+                    docuTypeListPostHandler(args);
+                    return_ = (Array)args.getReturnValue();
+                }
+                return return_;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::DocuTypeList", 698u);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DebuggerHidden]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"PreviewFormatList")]
+        [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, @"LACCRMList")]
+        public virtual Array PreviewFormatList([In] Array _previewFormatList, [In] [DefaultParameterValue(true)] bool e)
+        {
+            if (e)
+            {
+                _previewFormatList = previewFormatList;
+            }
+            if (LACCRMReportExecuteResponseCoCHelper.PreviewFormatListList.Count <= 0)
+            {
+                return PreviewFormatList_(_previewFormatList, e);
+            }
+            try
+            {
+                previewFormatListCoCStack = previewFormatListCoCStack ?? new Stack<int>();
+                previewFormatListCoCStack.Push(0);
+                return LACCRMReportExecuteResponseCoCHelper.PreviewFormatList_(this, _previewFormatList, e);
+            }
+            finally
+            {
+                previewFormatListCoCStack.Pop();
+                if (previewFormatListCoCStack.Count <= 0)
+                {
+                    previewFormatListCoCStack = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is the innermost body of PreviewFormatList, with the same store-then-post-handler order
+        /// as the other accessors.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        public Array PreviewFormatList_([In] Array _previewFormatList, [In] [DefaultParameterValue(true)] bool e)
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::PreviewFormatList", 709u);
+                if ((previewFormatListPreHandler != null) || (previewFormatListPostHandler != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (previewFormatListPreHandler != null)
+                    {
+                        args.addArg(@"_previewFormatList", _previewFormatList);
+                        previewFormatListPreHandler(args);
+                        _previewFormatList = (Array)args.getArg(@"_previewFormatList");
+                    }
+                }
+                previewFormatList = _previewFormatList;
+                var return_ = previewFormatList;
+                if (previewFormatListPostHandler != null)
+                {
+                    args.setArg(@"_previewFormatList", _previewFormatList);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(return_);
+                    previewFormatListPostHandler(args);
+                    return_ = (Array)args.getReturnValue();
+                }
+                return return_;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::PreviewFormatList", 709u);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DebuggerHidden]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"LanguageList")]
+        [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, @"LACCRMList")]
+        public virtual Array LanguageList([In] Array _languageList, [In] [DefaultParameterValue(true)] bool e)
+        {
+            if (e)
+            {
+                _languageList = languageList;
+            }
+            if (LACCRMReportExecuteResponseCoCHelper.LanguageListList.Count <= 0)
+            {
+                return LanguageList_(_languageList, e);
+            }
+            try
+            {
+                languageListCoCStack = languageListCoCStack ?? new Stack<int>();
+                languageListCoCStack.Push(0);
+                return LACCRMReportExecuteResponseCoCHelper.LanguageList_(this, _languageList, e);
+            }
+            finally
+            {
+                languageListCoCStack.Pop();
+                if (languageListCoCStack.Count <= 0)
+                {
+                    languageListCoCStack = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is the innermost body of LanguageList, with the same store-then-post-handler order
+        /// as the other accessors.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        public Array LanguageList_([In] Array _languageList, [In] [DefaultParameterValue(true)] bool e)
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::LanguageList", 720u);
+                if ((languageListPreHandler != null) || (languageListPostHandler != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (languageListPreHandler != null)
+                    {
+                        args.addArg(@"_languageList", _languageList);
+                        languageListPreHandler(args);
+                        _languageList = (Array)args.getArg(@"_languageList");
+                    }
+                }
+                languageList = _languageList;
+                var return_ = languageList;
+                if (languageListPostHandler != null)
+                {
+                    args.setArg(@"_languageList", _languageList);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(return_);
+                    languageListPostHandler(args);
+                    return_ = (Array)args.getReturnValue();
+                }
+                return return_;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::LanguageList", 720u);
+            }
+        }
     }
 }

@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                 // and logs an error, and the post step still runs.
                 if (!(origParameters() != null && origParameters().Count > 0))
                 {
-                    this.Success(false);
+                    this.Success(false, false);
                     appendErrorLog("No parameters recieved!");
                 }
                 else
@@ -504,17 +504,17 @@ namespace Dynamics.AX.Application
                 }
                 // Copies the count, the page range and the all-pages flag from the settings into
                 // this response.
-                this.copies(printSettings.numberOfCopies());
-                this.fromPage(printSettings.fromPage());
-                this.toPage(printSettings.toPage());
-                this.printAllPages(printSettings.printAllPages());
+                this.copies(printSettings.numberOfCopies(), false);
+                this.fromPage(printSettings.fromPage(), false);
+                this.toPage(printSettings.toPage(), false);
+                this.printAllPages(printSettings.printAllPages(), false);
                 // The response counts as on screen only when the print medium is exactly the
                 // extension's screen value. Any other medium gives false.
-                ToScreen(printSettings.printMediumType() == Dynamics.AX.Application.ExtensibleEnumValues.SRSPrintMediumType_LACExtension_Values.LACScreen);
+                ToScreen(printSettings.printMediumType() == Dynamics.AX.Application.ExtensibleEnumValues.SRSPrintMediumType_LACExtension_Values.LACScreen, false);
 
                 // Keeps the destination settings taken from the print settings through the
                 // extension accessor.
-                this.DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(printSettings));
+                this.DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(printSettings), false);
 
                 if (ph != null)
                 {
@@ -582,24 +582,24 @@ namespace Dynamics.AX.Application
                 }
                 // Writes the count, the page range and the all-pages flag back into the settings.
                 // This mirrors loadFromPrintSettings.
-                printSettings.numberOfCopies(this.copies());
-                printSettings.fromPage(this.fromPage());
-                printSettings.toPage(this.toPage());
-                printSettings.printAllPages(this.printAllPages());
+                printSettings.numberOfCopies(this.copies(0, true));
+                printSettings.fromPage(this.fromPage(0, true));
+                printSettings.toPage(this.toPage(0, true));
+                printSettings.printAllPages(this.printAllPages(false, true));
 
                 // The destination settings are attached before the medium type is derived from
                 // their print destination type.
-                LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(printSettings, this.DestinationSettings());
+                LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(printSettings, this.DestinationSettings(null, true));
                 // When the response is not on screen, the medium type is mapped from the
                 // destination's print type. When it is on screen, the medium is forced to the
                 // screen value and the destination type is ignored.
-                printSettings.printMediumType(!ToScreen() ? LACDestinationSettings.LACDest4Print2SRSPrintMediumType(this.DestinationSettings().destTypes4Print()) : Dynamics.AX.Application.ExtensibleEnumValues.SRSPrintMediumType_LACExtension_Values.LACScreen);
-                if( ToScreen())
+                printSettings.printMediumType(!ToScreen(false, true) ? LACDestinationSettings.LACDest4Print2SRSPrintMediumType(this.DestinationSettings(null, true).destTypes4Print()) : Dynamics.AX.Application.ExtensibleEnumValues.SRSPrintMediumType_LACExtension_Values.LACScreen);
+                if( ToScreen(false, true))
                 {
                     // This runs after the medium type has been chosen, so it only changes the
                     // destination object's print type to Screen. It does not change the medium
                     // already set.
-                    this.DestinationSettings().destTypes4Print( LACDestTypes4Print.Screen);    
+                    this.DestinationSettings(null, true).destTypes4Print( LACDestTypes4Print.Screen);    
                 }        
 
                 if (pj != null)
@@ -806,7 +806,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.static_toPage(_toPage, useDefault);
+                return this.toPageImpl(_toPage, useDefault);
             }
         }
     }
