@@ -27,7 +27,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private readonly Dictionary<string, object> args = new Dictionary<string, object>();
         private object returnValue;
-        private XppEventHandlerCalledWhen calledWhen = XppEventHandlerCalledWhen.Pre;
 
         public XppPrePostArgs(object caller) { }
 
@@ -37,7 +36,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void setArg(string name, object value) => args[name] = value;
 
-        public void setCalledWhen(XppEventHandlerCalledWhen value) => calledWhen = value;
+        public void setCalledWhen(XppEventHandlerCalledWhen value) { }
 
         public void setReturnValue(object value) => returnValue = value;
 
