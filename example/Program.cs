@@ -29,7 +29,8 @@ response.Success(true, false);
 
 response.initFromOrigParameters();
 Console.WriteLine($"InvoiceId parameter: {response.oi.lookup("InvoiceId")}");
-Console.WriteLine($"CustomerAccounts parameter: {response.oi.lookup("CustomerAccounts")}");
+Array accounts = (Array)response.oi.lookup("CustomerAccounts");
+Console.WriteLine($"CustomerAccounts parameter: {accounts.value(1)}, {accounts.value(2)}");
 Console.WriteLine($"Organisation check: {response.crossCheckOrganisations()}");
 
 var printSettings = new SrsPrintDestinationSettings();

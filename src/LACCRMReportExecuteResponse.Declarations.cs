@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 
         private void __InitFields()
         {
-            this.oi = new Map(Types.String, Types.String);
+            this.oi = new Map(Types.String, Types.AnyType);
             this.userLanguageId = PredefinedFunctions.GetNullString();
             this.reportLanguageId = PredefinedFunctions.GetNullString();
             this.errorLog = PredefinedFunctions.GetNullString();
@@ -201,9 +201,9 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Keeps a report parameter of the request under its key.
+        /// Keeps a report parameter of the request under its key: its text, or an array of texts.
         /// </summary>
-        public virtual void initParameterKey(string _key, string _value)
+        public virtual void initParameterKey(string _key, object _value)
         {
             oi.insert(_key, _value);
         }

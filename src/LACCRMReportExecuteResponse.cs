@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                 JValue jValue;
                 object jProperty;
                 String keyXPP;
-                String valueXPP;
+                object valueXPP;
 
                 keyXPP = PredefinedFunctions.GetNullString();
                 valueXPP = PredefinedFunctions.GetNullString();
@@ -395,6 +395,7 @@ namespace Dynamics.AX.Application
                         // remaining keys reach initParameterKey.
                         if (!responseMethodDictMap().exists(keyXPP))
                         {
+                            valueXPP = PredefinedFunctions.GetNullString();
                             if (CLRInterop.MakeReflectionCall(jProperty, "get_Value", new object[0]) is JArray)
                             {
                                 Array xppArray;
@@ -421,6 +422,7 @@ namespace Dynamics.AX.Application
                                     // at index 1.
                                     xppArray.value(xppArray.lastIndex() + 1, valueXPP);
                                 }
+                                valueXPP = xppArray;
                             }
                             else if (CLRInterop.MakeReflectionCall(jProperty, "get_Value", new object[0]) is JValue)
                             {

@@ -54,7 +54,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     [AttributeUsage(AttributeTargets.Method)]
     public class OptionalParameterGeneratedMethodAttribute : Attribute { }
 
-    public enum Types { String, Class }
+    public enum Types { String, Class, AnyType }
 
     /// <summary>The X++ array: 1-based, of one element type, growing as values are set.</summary>
     public class Array

@@ -118,12 +118,15 @@ namespace LACCE.Tests
         public void InitFromOrigParameters_KeepsReportParametersAndSkipsDataMembers()
         {
             var response = new LACCRMReportExecuteResponse();
-            response.origParameters(JObject.Parse("{\"ReportName\": \"X\", \"Copies\": 2, \"InvoiceId\": \"SI-1\", \"Amount\": 12.5, \"Accounts\": [\"C-1\", \"C-2\"]}"), false);
+            response.origParameters(JObject.Parse("{\"ReportName\": \"X\", \"Copies\": 2, \"InvoiceId\": \"SI-1\", \"Amount\": 12.5, \"Accounts\": [\"C-1\", \"C-2\"], \"None\": [], \"Nested\": {\"a\": 1}}"), false);
             response.initFromOrigParameters();
 
             Assert.Equal("SI-1", response.oi.lookup("InvoiceId"));
             Assert.Equal("12.5", response.oi.lookup("Amount"));
-            Assert.Equal("C-2", response.oi.lookup("Accounts"));
+            Array accounts = (Array)response.oi.lookup("Accounts");
+            Assert.Equal(new object[] { 2, "C-1", "C-2" }, new object[] { accounts.lastIndex(), accounts.value(1), accounts.value(2) });
+            Assert.Equal(0, ((Array)response.oi.lookup("None")).lastIndex());
+            Assert.Equal("", response.oi.lookup("Nested"));
             Assert.False(response.oi.exists("ReportName"));
             Assert.False(response.oi.exists("Copies"));
             Assert.Equal("", response.ErrorLog(null, true));
