@@ -80,7 +80,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 // exception from an extension still unwinds it, and it is released when it
                 // empties.
                 sa.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asf(( this ), _copies, _useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_copies(this, _copies, _useDefault);
             }
             finally
             {
@@ -159,7 +159,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 }
 
                 sb.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asg(( this ), _success, _useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_Success(this, _success, _useDefault);
             }
             finally
             {
@@ -237,7 +237,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 }
 
                 sc.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ash(( this ), _userLanguageId, _useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_UserLanguage(this, _userLanguageId, _useDefault);
             }
             finally
             {
@@ -320,7 +320,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 }
 
                 sd.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asi(( this ), _reportLanguageId, _useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_ReportLanguage(this, _reportLanguageId, _useDefault);
             }
             finally
             {
@@ -399,7 +399,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 }
 
                 se.Push(0);
-                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asj(( this ), _messageToAppend);
+                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_appendErrorLog(this, _messageToAppend);
             }
             finally
             {
@@ -491,7 +491,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 }
 
                 sf.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ask(( this ));
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_crossCheckOrganisations(this);
             }
             finally
             {
@@ -592,7 +592,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 }
 
                 sg.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asl(( this ), _errorLog, _useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_ErrorLog(this, _errorLog, _useDefault);
             }
             finally
             {
@@ -672,7 +672,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 }
 
                 sh.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asm(( this ), _reportName, _useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_ReportName(this, _reportName, _useDefault);
             }
             finally
             {
@@ -755,7 +755,7 @@ public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.Xpp
                 si.Push(0);
                 // Extensions get the already-defaulted title, so when reading, they see the stored
                 // value and not the caller's argument.
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asn(( this ), _reportTitle, _useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.static_ReportTitle(this, _reportTitle, _useDefault);
             }
             finally
             {

@@ -442,35 +442,35 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static int asf(LACCRMReportExecuteResponse instance, int arg0, bool useDefault)
+            public static int static_copies(LACCRMReportExecuteResponse instance, int arg0, bool useDefault)
             {
                 int index = next(instance, instance.sa, copiesList.Count, copiesTypeList);
                 return index < 0 ? instance.copiesImpl(arg0, useDefault) : copiesList[index](instance, arg0);
             }
 
             [DebuggerHidden]
-            public static bool asg(LACCRMReportExecuteResponse instance, bool arg0, bool useDefault)
+            public static bool static_Success(LACCRMReportExecuteResponse instance, bool arg0, bool useDefault)
             {
                 int index = next(instance, instance.sb, SuccessList.Count, SuccessTypeList);
                 return index < 0 ? instance.SuccessImpl(arg0, useDefault) : SuccessList[index](instance, arg0);
             }
 
             [DebuggerHidden]
-            public static string ash(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
+            public static string static_UserLanguage(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
             {
                 int index = next(instance, instance.sc, UserLanguageList.Count, UserLanguageTypeList);
                 return index < 0 ? instance.UserLanguageImpl(arg0, useDefault) : UserLanguageList[index](instance, arg0);
             }
 
             [DebuggerHidden]
-            public static string asi(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
+            public static string static_ReportLanguage(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
             {
                 int index = next(instance, instance.sd, ReportLanguageList.Count, ReportLanguageTypeList);
                 return index < 0 ? instance.ReportLanguageImpl(arg0, useDefault) : ReportLanguageList[index](instance, arg0);
             }
 
             [DebuggerHidden]
-            public static void asj(LACCRMReportExecuteResponse instance, string arg0)
+            public static void static_appendErrorLog(LACCRMReportExecuteResponse instance, string arg0)
             {
                 int index = next(instance, instance.se, appendErrorLogList.Count, appendErrorLogTypeList);
                 if (index < 0)
@@ -484,28 +484,28 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static bool ask(LACCRMReportExecuteResponse instance)
+            public static bool static_crossCheckOrganisations(LACCRMReportExecuteResponse instance)
             {
                 int index = next(instance, instance.sf, crossCheckOrganisationsList.Count, crossCheckOrganisationsTypeList);
                 return index < 0 ? instance.crossCheckOrganisationsImpl() : crossCheckOrganisationsList[index](instance);
             }
 
             [DebuggerHidden]
-            public static string asl(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
+            public static string static_ErrorLog(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
             {
                 int index = next(instance, instance.sg, ErrorLogList.Count, ErrorLogTypeList);
                 return index < 0 ? instance.ErrorLogImpl(arg0, useDefault) : ErrorLogList[index](instance, arg0);
             }
 
             [DebuggerHidden]
-            public static string asm(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
+            public static string static_ReportName(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
             {
                 int index = next(instance, instance.sh, ReportNameList.Count, ReportNameTypeList);
                 return index < 0 ? instance.ReportNameImpl(arg0, useDefault) : ReportNameList[index](instance, arg0);
             }
 
             [DebuggerHidden]
-            public static string asn(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
+            public static string static_ReportTitle(LACCRMReportExecuteResponse instance, string arg0, bool useDefault)
             {
                 int index = next(instance, instance.si, ReportTitleList.Count, ReportTitleTypeList);
                 return index < 0 ? instance.ReportTitle_(arg0, useDefault) : ReportTitleList[index](instance, arg0);

@@ -66,7 +66,7 @@ namespace LACCE.Tests
             var response = new LACCRMReportExecuteResponse();
             LACCRMReportExecuteResponse.po = args => args.setArg("_toPage", 9);
             LACCRMReportExecuteResponse.reportTitlePostHandler = args => args.setReturnValue("post " + args.getReturnValue());
-            CoCHelper.copiesList.Add((instance, copies) => CoCHelper.asf(instance, copies * 10, false));
+            CoCHelper.copiesList.Add((instance, copies) => CoCHelper.static_copies(instance, copies * 10, false));
             CoCHelper.copiesTypeList.Add(typeof(LACCRMReportExecuteResponse));
             try
             {
