@@ -11,12 +11,12 @@ namespace Dynamics.AX.Application
     public partial class LACCRMReportExecuteResponse : XppObjectBase
     {
         /// <summary>
-        /// ReportTitle_ has no e check and no extension dispatch, so it always stores the value it
+        /// ReportTitle_ has no _useDefault check and no extension dispatch, so it always stores the value it
         /// is given, after any pre-handler change.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string ReportTitle_([In] string _reportTitle, [In] [DefaultParameterValue(true)] bool e)
+        public string ReportTitle_([In] string _reportTitle, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             // This stays default (null) when neither handler is attached; it is touched below only
             // under handler checks.
@@ -65,19 +65,19 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// This is the serialized ReportMappingId member. It either reads the field (e true) or
-        /// stores the argument (e false), routing through registered extensions when any exist.
+        /// This is the serialized ReportMappingId member. It either reads the field (_useDefault true) or
+        /// stores the argument (_useDefault false), routing through registered extensions when any exist.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"ReportMappingId")]
-        public virtual string ReportMappingId([In] string _reportMappingId, [In] [DefaultParameterValue(true)] bool e)
+        public virtual string ReportMappingId([In] string _reportMappingId, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            // When e is true the passed value is discarded and the stored field is used instead,
-            // so a call with the default e acts as a read that writes the field back to itself;
-            // only e set to false stores the caller's value.
-            if (e)
+            // When _useDefault is true the passed value is discarded and the stored field is used instead,
+            // so a call with the default _useDefault acts as a read that writes the field back to itself;
+            // only _useDefault set to false stores the caller's value.
+            if (_useDefault)
             {
                 _reportMappingId = reportMappingId;
             }
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             // ReportMappingId_ runs directly.
             if (LACCRMReportExecuteResponseCoCHelper.ReportMappingIdList.Count <= 0)
             {
-                return ReportMappingId_(_reportMappingId, e);
+                return ReportMappingId_(_reportMappingId, _useDefault);
             }
             try
             {
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 // re-entrant call reuses the existing stack rather than replacing it.
                 reportMappingIdCoCStack = reportMappingIdCoCStack ?? new Stack<int>();
                 reportMappingIdCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.ReportMappingId_(this, _reportMappingId, e);
+                return LACCRMReportExecuteResponseCoCHelper.ReportMappingId_(this, _reportMappingId, _useDefault);
             }
             finally
             {
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string ReportMappingId_([In] string _reportMappingId, [In] [DefaultParameterValue(true)] bool e)
+        public string ReportMappingId_([In] string _reportMappingId, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                         _reportMappingId = CastHelper.ObjectToString(args.getArg(@"_reportMappingId"));
                     }
                 }
-                // The write happens even on a plain read (e true), because the caller has already
+                // The write happens even on a plain read (_useDefault true), because the caller has already
                 // replaced the argument with the current field.
                 reportMappingId = _reportMappingId;
                 var return_ = reportMappingId;
@@ -153,28 +153,28 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// This is the serialized EntityName member, with the same e rule: true returns the stored
+        /// This is the serialized EntityName member, with the same _useDefault rule: true returns the stored
         /// name, false stores the argument.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"EntityName")]
-        public virtual string EntityName([In] string _entityName, [In] [DefaultParameterValue(true)] bool e)
+        public virtual string EntityName([In] string _entityName, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _entityName = entityName;
             }
             if (LACCRMReportExecuteResponseCoCHelper.EntityNameList.Count <= 0)
             {
-                return EntityName_(_entityName, e);
+                return EntityName_(_entityName, _useDefault);
             }
             try
             {
                 entityNameCoCStack = entityNameCoCStack ?? new Stack<int>();
                 entityNameCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.EntityName_(this, _entityName, e);
+                return LACCRMReportExecuteResponseCoCHelper.EntityName_(this, _entityName, _useDefault);
             }
             finally
             {
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string EntityName_([In] string _entityName, [In] [DefaultParameterValue(true)] bool e)
+        public string EntityName_([In] string _entityName, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -227,16 +227,16 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// This is the serialized ToScreen flag. With the default e true, the bool argument has no
+        /// This is the serialized ToScreen flag. With the default _useDefault true, the bool argument has no
         /// effect and the current flag is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"ToScreen")]
-        public virtual bool ToScreen([In] bool _toScreen, [In] [DefaultParameterValue(true)] bool e)
+        public virtual bool ToScreen([In] bool _toScreen, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _toScreen = toScreen;
             }
@@ -244,13 +244,13 @@ namespace Dynamics.AX.Application
             // and no stack is created, so the common path allocates nothing.
             if (LACCRMReportExecuteResponseCoCHelper.ToScreenList.Count <= 0)
             {
-                return ToScreen_(_toScreen, e);
+                return ToScreen_(_toScreen, _useDefault);
             }
             try
             {
                 toScreenCoCStack = toScreenCoCStack ?? new Stack<int>();
                 toScreenCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.ToScreen_(this, _toScreen, e);
+                return LACCRMReportExecuteResponseCoCHelper.ToScreen_(this, _toScreen, _useDefault);
             }
             finally
             {
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public bool ToScreen_([In] bool _toScreen, [In] [DefaultParameterValue(true)] bool e)
+        public bool ToScreen_([In] bool _toScreen, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -302,27 +302,27 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// This is the serialized RequestFileData flag, following the same read-or-store rule
-        /// driven by e.
+        /// driven by _useDefault.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"RequestFileData")]
-        public virtual bool RequestFileData([In] bool _requestFileData, [In] [DefaultParameterValue(true)] bool e)
+        public virtual bool RequestFileData([In] bool _requestFileData, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _requestFileData = requestFileData;
             }
             if (LACCRMReportExecuteResponseCoCHelper.RequestFileDataList.Count <= 0)
             {
-                return RequestFileData_(_requestFileData, e);
+                return RequestFileData_(_requestFileData, _useDefault);
             }
             try
             {
                 requestFileDataCoCStack = requestFileDataCoCStack ?? new Stack<int>();
                 requestFileDataCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.RequestFileData_(this, _requestFileData, e);
+                return LACCRMReportExecuteResponseCoCHelper.RequestFileData_(this, _requestFileData, _useDefault);
             }
             finally
             {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public bool RequestFileData_([In] bool _requestFileData, [In] [DefaultParameterValue(true)] bool e)
+        public bool RequestFileData_([In] bool _requestFileData, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -383,21 +383,21 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"DestinationSettings")]
-        public virtual LACDestinationSettings DestinationSettings([In] LACDestinationSettings _destinationSettings, [In] [DefaultParameterValue(true)] bool e)
+        public virtual LACDestinationSettings DestinationSettings([In] LACDestinationSettings _destinationSettings, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _destinationSettings = destinationSettings;
             }
             if (LACCRMReportExecuteResponseCoCHelper.DestinationSettingsList.Count <= 0)
             {
-                return DestinationSettings_(_destinationSettings, e);
+                return DestinationSettings_(_destinationSettings, _useDefault);
             }
             try
             {
                 destinationSettingsCoCStack = destinationSettingsCoCStack ?? new Stack<int>();
                 destinationSettingsCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.DestinationSettings_(this, _destinationSettings, e);
+                return LACCRMReportExecuteResponseCoCHelper.DestinationSettings_(this, _destinationSettings, _useDefault);
             }
             finally
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public LACDestinationSettings DestinationSettings_([In] LACDestinationSettings _destinationSettings, [In] [DefaultParameterValue(true)] bool e)
+        public LACDestinationSettings DestinationSettings_([In] LACDestinationSettings _destinationSettings, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -459,21 +459,21 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Ranges")]
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.String)]
-        public virtual Array Ranges([In] Array _ranges, [In] [DefaultParameterValue(true)] bool e)
+        public virtual Array Ranges([In] Array _ranges, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _ranges = ranges;
             }
             if (LACCRMReportExecuteResponseCoCHelper.RangesList.Count <= 0)
             {
-                return Ranges_(_ranges, e);
+                return Ranges_(_ranges, _useDefault);
             }
             try
             {
                 rangesCoCStack = rangesCoCStack ?? new Stack<int>();
                 rangesCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.Ranges_(this, _ranges, e);
+                return LACCRMReportExecuteResponseCoCHelper.Ranges_(this, _ranges, _useDefault);
             }
             finally
             {
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Array Ranges_([In] Array _ranges, [In] [DefaultParameterValue(true)] bool e)
+        public Array Ranges_([In] Array _ranges, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -532,21 +532,21 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"PrintersList")]
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, @"LACCRMListWithList")]
-        public virtual Array PrintersList([In] Array _printersList, [In] [DefaultParameterValue(true)] bool e)
+        public virtual Array PrintersList([In] Array _printersList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _printersList = printersList;
             }
             if (LACCRMReportExecuteResponseCoCHelper.PrintersListList.Count <= 0)
             {
-                return PrintersList_(_printersList, e);
+                return PrintersList_(_printersList, _useDefault);
             }
             try
             {
                 printersListCoCStack = printersListCoCStack ?? new Stack<int>();
                 printersListCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.PrintersList_(this, _printersList, e);
+                return LACCRMReportExecuteResponseCoCHelper.PrintersList_(this, _printersList, _useDefault);
             }
             finally
             {
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Array PrintersList_([In] Array _printersList, [In] [DefaultParameterValue(true)] bool e)
+        public Array PrintersList_([In] Array _printersList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -607,21 +607,21 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"OverlayList")]
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, @"LACCRMList")]
-        public virtual Array OverlayList([In] Array _overlayList, [In] [DefaultParameterValue(true)] bool e)
+        public virtual Array OverlayList([In] Array _overlayList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _overlayList = overlayList;
             }
             if (LACCRMReportExecuteResponseCoCHelper.OverlayListList.Count <= 0)
             {
-                return OverlayList_(_overlayList, e);
+                return OverlayList_(_overlayList, _useDefault);
             }
             try
             {
                 overlayListCoCStack = overlayListCoCStack ?? new Stack<int>();
                 overlayListCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.OverlayList_(this, _overlayList, e);
+                return LACCRMReportExecuteResponseCoCHelper.OverlayList_(this, _overlayList, _useDefault);
             }
             finally
             {
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Array OverlayList_([In] Array _overlayList, [In] [DefaultParameterValue(true)] bool e)
+        public Array OverlayList_([In] Array _overlayList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -675,16 +675,16 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// This is the serialized DocuTypeList member, whose elements are declared as LACCRMList
-        /// objects. It is read when e is true and stored when e is false.
+        /// objects. It is read when _useDefault is true and stored when _useDefault is false.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"DocuTypeList")]
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, @"LACCRMList")]
-        public virtual Array DocuTypeList([In] Array _docuTypeList, [In] [DefaultParameterValue(true)] bool e)
+        public virtual Array DocuTypeList([In] Array _docuTypeList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _docuTypeList = docuTypeList;
             }
@@ -692,13 +692,13 @@ namespace Dynamics.AX.Application
             // the nesting stack.
             if (LACCRMReportExecuteResponseCoCHelper.DocuTypeListList.Count <= 0)
             {
-                return DocuTypeList_(_docuTypeList, e);
+                return DocuTypeList_(_docuTypeList, _useDefault);
             }
             try
             {
                 docuTypeListCoCStack = docuTypeListCoCStack ?? new Stack<int>();
                 docuTypeListCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.DocuTypeList_(this, _docuTypeList, e);
+                return LACCRMReportExecuteResponseCoCHelper.DocuTypeList_(this, _docuTypeList, _useDefault);
             }
             finally
             {
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Array DocuTypeList_([In] Array _docuTypeList, [In] [DefaultParameterValue(true)] bool e)
+        public Array DocuTypeList_([In] Array _docuTypeList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -751,21 +751,21 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"PreviewFormatList")]
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, @"LACCRMList")]
-        public virtual Array PreviewFormatList([In] Array _previewFormatList, [In] [DefaultParameterValue(true)] bool e)
+        public virtual Array PreviewFormatList([In] Array _previewFormatList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _previewFormatList = previewFormatList;
             }
             if (LACCRMReportExecuteResponseCoCHelper.PreviewFormatListList.Count <= 0)
             {
-                return PreviewFormatList_(_previewFormatList, e);
+                return PreviewFormatList_(_previewFormatList, _useDefault);
             }
             try
             {
                 previewFormatListCoCStack = previewFormatListCoCStack ?? new Stack<int>();
                 previewFormatListCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.PreviewFormatList_(this, _previewFormatList, e);
+                return LACCRMReportExecuteResponseCoCHelper.PreviewFormatList_(this, _previewFormatList, _useDefault);
             }
             finally
             {
@@ -783,7 +783,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Array PreviewFormatList_([In] Array _previewFormatList, [In] [DefaultParameterValue(true)] bool e)
+        public Array PreviewFormatList_([In] Array _previewFormatList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
@@ -822,21 +822,21 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"LanguageList")]
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, @"LACCRMList")]
-        public virtual Array LanguageList([In] Array _languageList, [In] [DefaultParameterValue(true)] bool e)
+        public virtual Array LanguageList([In] Array _languageList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
-            if (e)
+            if (_useDefault)
             {
                 _languageList = languageList;
             }
             if (LACCRMReportExecuteResponseCoCHelper.LanguageListList.Count <= 0)
             {
-                return LanguageList_(_languageList, e);
+                return LanguageList_(_languageList, _useDefault);
             }
             try
             {
                 languageListCoCStack = languageListCoCStack ?? new Stack<int>();
                 languageListCoCStack.Push(0);
-                return LACCRMReportExecuteResponseCoCHelper.LanguageList_(this, _languageList, e);
+                return LACCRMReportExecuteResponseCoCHelper.LanguageList_(this, _languageList, _useDefault);
             }
             finally
             {
@@ -854,7 +854,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Array LanguageList_([In] Array _languageList, [In] [DefaultParameterValue(true)] bool e)
+        public Array LanguageList_([In] Array _languageList, [In] [DefaultParameterValue(true)] bool _useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             try
