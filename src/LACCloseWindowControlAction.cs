@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     this.parmControlNameChain.Pop();
-                    if (0x0 >= this.parmControlNameChain.Count)
+                    if (this.parmControlNameChain.Count <= 0)
                     {
                         this.parmControlNameChain = null;
                     }
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     this.parmAutoCloseAfterChain.Pop();
-                    if (0x0 >= this.parmAutoCloseAfterChain.Count)
+                    if (this.parmAutoCloseAfterChain.Count <= 0)
                     {
                         this.parmAutoCloseAfterChain = null;
                     }
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     this.parmAutoCloseEnabledChain.Pop();
-                    if (0x0 >= this.parmAutoCloseEnabledChain.Count)
+                    if (this.parmAutoCloseEnabledChain.Count <= 0)
                     {
                         this.parmAutoCloseEnabledChain = null;
                     }
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     this.parmAutoCloseUpdateTextChain.Pop();
-                    if (0x0 >= this.parmAutoCloseUpdateTextChain.Count)
+                    if (this.parmAutoCloseUpdateTextChain.Count <= 0)
                     {
                         this.parmAutoCloseUpdateTextChain = null;
                     }
