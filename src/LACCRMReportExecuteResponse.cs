@@ -371,7 +371,6 @@ namespace Dynamics.AX.Application
                 object valueXPP;
 
                 keyXPP = PredefinedFunctions.GetNullString();
-                valueXPP = PredefinedFunctions.GetNullString();
 
                 // A null or empty parameter set does not throw. It marks the response as failed
                 // and logs an error, and the post step still runs.
